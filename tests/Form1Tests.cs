@@ -85,25 +85,18 @@ public class Form1Tests
         Assert.Equal("61", form.Text);
     }
 
-    [Fact]
-    public void AlarmComesWhenTheCountReachesTheBox()
+    // An empty box counts as 0 (Val), so the first tick already brings the alarm.
+    [Theory]
+    [InlineData("2", 2, "00:02")]
+    [InlineData("", 1, "00:01")]
+    public void AlarmComesWhenTheCountReachesTheBox(string seconds, int ticks, string shown)
     {
-        using var form = Open("2");
+        using var form = Open(seconds);
         form.Button1.PerformClick();
-        Tick(form, 2);
-        Assert.Equal("00:02", form.Label1.Text);
+        Tick(form, ticks);
+        Assert.Equal(shown, form.Label1.Text);
         Assert.True(form.TopMost);
         Assert.Equal(FormBorderStyle.None, form.FormBorderStyle);
-        Assert.Equal("重新开始", form.Button1.Text);
-        Assert.False(form.Timer1.Enabled);
-    }
-
-    [Fact]
-    public void EmptyBoxEndsTheCountOnTheFirstTick()
-    {
-        using var form = Open("");
-        form.Button1.PerformClick();
-        Tick(form);
         Assert.Equal("重新开始", form.Button1.Text);
         Assert.False(form.Timer1.Enabled);
     }
