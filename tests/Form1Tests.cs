@@ -29,6 +29,7 @@ public class Form1Tests
         }
     }
 
+    // Runs a tool and gives its output; xwininfo prints the windows' Chinese names only under a UTF-8 locale.
     private static string Run(string file, string arguments)
     {
         var start = new ProcessStartInfo(file, arguments) { UseShellExecute = false, RedirectStandardOutput = true };
